@@ -1,4 +1,5 @@
 using UnityEngine;
+using Steamworks;
 
 [DisallowMultipleComponent]
 class SteamManager : MonoBehaviour
@@ -15,8 +16,7 @@ class SteamManager : MonoBehaviour
 	{
 		get
 		{	
-			// Creates a new GameObject and component on each call while instance is null, since
-			// nothing shown assigns instance.
+			// Creates the GameObject and component on the first call; their Awake assigns instance.
 			return instance ?? new GameObject("SteamManager").AddComponent<SteamManager>();
 		}
 	}	
@@ -27,6 +27,12 @@ class SteamManager : MonoBehaviour
 	#region API Functions
 	
 	bool m_bInitialized;
+
+	void Awake()
+	{
+		instance = this;
+		m_bInitialized = SteamAPI.Init();
+	}
 		
 	public static bool Initialized
 	{

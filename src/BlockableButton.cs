@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class BlockableButton : MonoBehaviour
+{
+	public bool Blocked;
+}

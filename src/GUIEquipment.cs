@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class GUIEquipment : MonoBehaviour
+{
+	public GUIEquipmentSlot.SlotType mSelectedSlot;
+
+	public void SlotClicked( GUIEquipmentSlot.SlotType pSlotType )
+	{
+		mSelectedSlot = pSlotType;
+	}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GUIShowcaseItem : MonoBehaviour
+{
+	public Item mItem;
+}
